@@ -1,0 +1,62 @@
+using System;
+using System.Text;
+using System.Web;
+using Bravavel.CACIntegration.Commons.Common;
+using Bravavel.CACIntegration.Commons.Properties;
+
+namespace Bravavel.CACIntegration.Commons.Handlers
+{
+    public class SpreadHandler : IHttpHandler
+    {
+
+        public void ProcessRequest(HttpContext context)
+        {
+            var Response = context.Response;
+            var Request = context.Request;
+            Response.Cache.SetValidUntilExpires(false);
+            Response.Cache.SetRevalidation(HttpCacheRevalidation.None);
+            Response.Cache.SetCacheability(HttpCacheability.NoCache);
+            Response.Cache.SetNoStore();
+            Response.Headers.Add("P3P: policyref", "\"/w3c/p3p.xml\", CP=\"NON DSP COR CUR ADM DEV PSA PSD OUR UNR BUS UNI COM NAV INT DEM STA\"");
+
+            if (String.IsNullOrEmpty(Request["s"])) return;
+
+            var transportCookie = Convert.FromBase64String(Request["s"]);
+            string transportCookieStr =  Encoding.Default.GetString(transportCookie);
+
+            var transportCookieControl = transportCookieStr.Split('\u0002');
+
+            var sb = new StringBuilder();
+            foreach (var cs in transportCookieControl)
+            {
+                var rcs = cs.Split('\u0001');
+                if (rcs.Length != 6) continue;
+                var wsName = rcs[0];
+                var wsValue = rcs[1];
+                var wsExpires = rcs[2];
+                var wsPath = rcs[3];
+                var wsDomain = Settings.Default.CookieDomain;
+                var wsProp = rcs[5];
+
+                var convertedCookieContainer = String.Format("{0}={1}; expires={2}; path={3}; domain={4}; {5}", wsName, wsValue,
+                                                             wsExpires, wsPath, wsDomain, wsProp);
+                sb.Append(convertedCookieContainer);
+            }
+
+            var pureCookie = new HttpCookie(ExWebRequest.WS_COOKIE_NAME,
+                                            Convert.ToBase64String(Encoding.Default.GetBytes(sb.ToString())));
+            pureCookie.Domain = Settings.Default.CookieDomain;
+            pureCookie.Expires = DateTime.Now.AddDays(Settings.Default.WsCookieExpiresDays);
+            HttpContext.Current.Response.Cookies.Remove(ExWebRequest.WS_COOKIE_NAME);
+            HttpContext.Current.Response.Cookies.Add(pureCookie);
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

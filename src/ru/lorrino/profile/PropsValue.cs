@@ -1,0 +1,37 @@
+namespace Bravavel.CACIntegration.Commons.ru.lorrino.profile {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://publisher.example/ws/profile/index.wsdl")]
+    public class PropsValue {
+        
+        private string kEYField;
+        
+        private string[] vALUEField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string KEY {
+            get {
+                return this.kEYField;
+            }
+            set {
+                this.kEYField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("VALUE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] VALUE {
+            get {
+                return this.vALUEField;
+            }
+            set {
+                this.vALUEField = value;
+            }
+        }
+    }
+}
