@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using Bravavel.CACIntegration.Commons;
 using Bravavel.CACIntegration.Commons.Cart;  
-using Bravavel.CACIntegration.Commons.Core;
 
 namespace Bravavel.CACIntegration.Commons.Cart
 {

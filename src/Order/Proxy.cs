@@ -5,7 +5,8 @@ using System.Text;
 using System.Xml.Serialization;
 using Bravavel.CACIntegration.Commons.Cart;
 using Bravavel.CACIntegration.Commons.ru.lorrino.order;
-using PersonOrder;
+using static Bravavel.CACIntegration.Commons.Order.PersonOrder;
+using BX_arNavStartParamsType = Bravavel.CACIntegration.Commons.ru.lorrino.catalog.BX_arNavStartParamsType;
 
 namespace Bravavel.CACIntegration.Commons.Order
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CACIntegration.UserSettings;
 using System.Web;
 using System.Xml.Linq;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Customer;
+using static Bravavel.CACIntegration.Commons.Profile.Customer;
 using Bravavel.CACIntegration.Commons.ru.lorrino.profile;
 using System.Xml.Linq;
 

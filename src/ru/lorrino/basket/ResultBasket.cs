@@ -1,0 +1,28 @@
+namespace Bravavel.CACIntegration.Commons.ru.lorrino.basket {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://shop-service.example/ws/basket/index.wsdl")]
+    public class ResultBasket {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ERROR", typeof(CommonResultBasket), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("LIST", typeof(OkResultBasket), Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}
