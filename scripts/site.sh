@@ -8,6 +8,10 @@ RUN=$ROOT/.run
 PARTNER_LOGIN=partner
 PARTNER_PASSWORD=partner-secret
 export MONO_IOMAP=all
+mkdir -p "$RUN"
+if [ -z "${SITE_LOCKED:-}" ]; then # one build or start at a time
+  exec 9>"$RUN/lock"; flock 9; export SITE_LOCKED=1
+fi
 
 build() {
   bash "$ROOT/scripts/install.sh"
@@ -31,11 +35,11 @@ up() {
   down
   mkdir -p "$RUN/outbox"
   nohup dotnet "$RUN/standin/StandIn.dll" 8081 "$PARTNER_LOGIN" "$PARTNER_PASSWORD" "$ROOT/stubs/seed.xml" "$RUN/outbox" \
-    > "$RUN/standin.log" 2>&1 & echo $! > "$RUN/standin.pid"
+    > "$RUN/standin.log" 2>&1 9>&- & echo $! > "$RUN/standin.pid"
   nohup fastcgi-mono-server4 /applications=/:"$ROOT/site" /socket=tcp:127.0.0.1:9000 \
-    > "$RUN/fastcgi.log" 2>&1 & echo $! > "$RUN/fastcgi.pid"
+    > "$RUN/fastcgi.log" 2>&1 9>&- & echo $! > "$RUN/fastcgi.pid"
   sed -e "s#RUN#$RUN#g" -e "s#SITE#$ROOT/site#g" "$ROOT/scripts/nginx.conf" > "$RUN/nginx.conf"
-  nginx -c "$RUN/nginx.conf"
+  nginx -c "$RUN/nginx.conf" 9>&-
   wait_for http://127.0.0.1:8081/ "the stand-in"
   wait_for http://127.0.0.1:8080/Login.aspx "the site"
   echo "site at http://127.0.0.1:8080/Login.aspx"

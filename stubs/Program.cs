@@ -11,6 +11,7 @@ public class Session
 {
     public string Id;
     public XElement User;
+    /// <summary>The basket: ITEMS elements, each as GetBasketItems answers it.</summary>
     public List<XElement> Basket = new List<XElement>();
 }
 
@@ -34,6 +35,13 @@ public static partial class StandIn
     static readonly Dictionary<string, Func<Call, IEnumerable<XElement>>> Services =
         new Dictionary<string, Func<Call, IEnumerable<XElement>>>();
     static XElement Seed;
+
+    /// <summary>
+    /// The orders, oldest first, each an ORDER element with a "user" attribute (the user's id), the
+    /// OrderValue parts as children (ID, PERSON_TYPE_ID, PAYED, ...) and the basket items (ITEMS
+    /// elements, as GetBasketItems answers them) it was made of.
+    /// </summary>
+    static readonly List<XElement> Orders = new List<XElement>();
     static string Outbox;
     static int nextId = 1000;
 
@@ -170,5 +178,10 @@ public static partial class StandIn
     static void Register()
     {
         Services["/ws/users/"] = Users;
+        Services["/ws/catalog/"] = Catalog;
+        Services["/ws/basket/"] = Basket;
+        Services["/ws/order/"] = Order;
+        Services["/ws/profile/"] = Profile;
+        Services["/ws/tools/"] = Tools;
     }
 }
