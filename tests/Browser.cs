@@ -30,14 +30,20 @@ namespace Bravavel.CACIntegration.Commons.Tests
         /// <summary>The mails the stand-in has written, newest last.</summary>
         public static string[] Outbox()
         {
+            var outbox = RepositoryPath(".run/outbox");
+            return Directory.Exists(outbox) ? Directory.GetFiles(outbox).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0];
+        }
+
+        /// <summary>A path under the repository's top folder.</summary>
+        public static string RepositoryPath(string path)
+        {
             var dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs")))
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             }
 
-            var outbox = Path.Combine(dir, ".run", "outbox");
-            return Directory.Exists(outbox) ? Directory.GetFiles(outbox).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0];
+            return Path.Combine(dir, path);
         }
 
         public WebPage Get(string path)
