@@ -5,6 +5,9 @@ namespace Bravavel.CACIntegration.Commons.Tests
     using System.Net;
     using System.Text;
     using System.Text.RegularExpressions;
+    using System.Web;
+
+    using Bravavel.CACIntegration.Commons.ru.lorrino.users;
 
     using Xunit;
 
@@ -51,6 +54,27 @@ namespace Bravavel.CACIntegration.Commons.Tests
             Assert.Equal("/Login.aspx", page.Url.AbsolutePath);
             Assert.DoesNotContain("Вы вошли как", page.Text);
             Assert.Contains("loginForm_txtLogin", page.Html);
+        }
+
+        [Fact]
+        public void ServiceCallsCarryThePartnersCredentialsAndTheBrowsersSession()
+        {
+            var browser = new Browser();
+            browser.LogIn();
+            var sid = Encoding.Default.GetString(Convert.FromBase64String(browser.Cookies.GetCookies(new Uri(Browser.Root))["ws"].Value));
+
+            var answer = InRequest.Run(
+                browser,
+                () =>
+                    {
+                        string status;
+                        UsersInfoUSER user;
+                        var code = new UserService().GetUserInfo(string.Empty, out status, out user);
+                        var ws = HttpContext.Current.Response.Cookies["ws"].Value;
+                        return code + " " + user.LAST_NAME + " " + Encoding.Default.GetString(Convert.FromBase64String(ws));
+                    });
+
+            Assert.Equal("0 Иванов " + sid, answer);
         }
 
         [Fact]
