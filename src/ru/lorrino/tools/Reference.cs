@@ -63,8 +63,6 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         private string tYPE_DOCUMENT_IDField;
         
-        private string tYPE_DOCUMENT_NAMEField;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="nonNegativeInteger")]
         public string TYPE_DOCUMENT_ID {
@@ -73,17 +71,6 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
             }
             set {
                 this.tYPE_DOCUMENT_IDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TYPE_DOCUMENT_NAME {
-            get {
-                return this.tYPE_DOCUMENT_NAMEField;
-            }
-            set {
-                this.tYPE_DOCUMENT_NAMEField = value;
             }
         }
     }
@@ -98,9 +85,11 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         private string tYPE_DOCUMENT_IDField;
         
-        private string dOCUMENT_NUMBERField;
+        private string fROM_DATEField;
         
-        private string dOCUMENT_DATEField;
+        private string tO_DATEField;
+        
+        private string dOCUMENT_NUMBERField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="nonNegativeInteger")]
@@ -115,23 +104,34 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FROM_DATE {
+            get {
+                return this.fROM_DATEField;
+            }
+            set {
+                this.fROM_DATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TO_DATE {
+            get {
+                return this.tO_DATEField;
+            }
+            set {
+                this.tO_DATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string DOCUMENT_NUMBER {
             get {
                 return this.dOCUMENT_NUMBERField;
             }
             set {
                 this.dOCUMENT_NUMBERField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string DOCUMENT_DATE {
-            get {
-                return this.dOCUMENT_DATEField;
-            }
-            set {
-                this.dOCUMENT_DATEField = value;
             }
         }
     }
@@ -148,11 +148,15 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         private ulong lOT_IDField;
         
-        private string oRDER_DATEField;
+        private string bEGIN_ORDER_DATEField;
+        
+        private string eND_ORDER_DATEField;
         
         private BX_FLAG pAYEDField;
         
-        private string pAY_DATEField;
+        private string bEGIN_PAY_DATEField;
+        
+        private string eND_PAY_DATEField;
         
         private string lOT_NAMEField;
         
@@ -180,12 +184,23 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ORDER_DATE {
+        public string BEGIN_ORDER_DATE {
             get {
-                return this.oRDER_DATEField;
+                return this.bEGIN_ORDER_DATEField;
             }
             set {
-                this.oRDER_DATEField = value;
+                this.bEGIN_ORDER_DATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string END_ORDER_DATE {
+            get {
+                return this.eND_ORDER_DATEField;
+            }
+            set {
+                this.eND_ORDER_DATEField = value;
             }
         }
         
@@ -202,12 +217,23 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string PAY_DATE {
+        public string BEGIN_PAY_DATE {
             get {
-                return this.pAY_DATEField;
+                return this.bEGIN_PAY_DATEField;
             }
             set {
-                this.pAY_DATEField = value;
+                this.bEGIN_PAY_DATEField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string END_PAY_DATE {
+            get {
+                return this.eND_PAY_DATEField;
+            }
+            set {
+                this.eND_PAY_DATEField = value;
             }
         }
         
@@ -342,8 +368,6 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         private ulong aCCESS_IDField;
         
-        private ulong pARTNER_IDField;
-        
         private string aCCESS_NAMEField;
         
         /// <remarks/>
@@ -354,17 +378,6 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
             }
             set {
                 this.aCCESS_IDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ulong PARTNER_ID {
-            get {
-                return this.pARTNER_IDField;
-            }
-            set {
-                this.pARTNER_IDField = value;
             }
         }
         
@@ -577,13 +590,7 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         private ulong uSER_ACCESS_IDField;
         
-        private ulong pARTNER_IDField;
-        
         private ulong bITRIX_IDField;
-        
-        private string uSER_LAST_NAMEField;
-        
-        private string uSER_LOGINField;
         
         private ulong aCCESS_IDField;
         
@@ -604,45 +611,12 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.tools {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ulong PARTNER_ID {
-            get {
-                return this.pARTNER_IDField;
-            }
-            set {
-                this.pARTNER_IDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ulong BITRIX_ID {
             get {
                 return this.bITRIX_IDField;
             }
             set {
                 this.bITRIX_IDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string USER_LAST_NAME {
-            get {
-                return this.uSER_LAST_NAMEField;
-            }
-            set {
-                this.uSER_LAST_NAMEField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string USER_LOGIN {
-            get {
-                return this.uSER_LOGINField;
-            }
-            set {
-                this.uSER_LOGINField = value;
             }
         }
         
