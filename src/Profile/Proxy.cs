@@ -122,13 +122,13 @@ namespace Bravavel.CACIntegration.Commons.Profile
             string errormsg = "";
             try
             {
-                errormsg = orderProfileService.SetActiveUserPersonType(personType.ToString(), out errno);
+                errno = orderProfileService.SetActiveUserPersonType(personType.ToString(), out errormsg);
             }
             catch (Exception ex)
             {
                 return new KeyValuePair<uint, string>(99, ex.Message);
             }
-            return new KeyValuePair<uint, string>(0, string.Empty);
+            return new KeyValuePair<uint, string>(Convert.ToUInt32(errno), errormsg);
         }
 
         /// <summary>
