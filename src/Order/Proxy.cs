@@ -199,7 +199,7 @@ namespace Bravavel.CACIntegration.Commons.Order
             out uint page,
             out uint orderCount)
 		{
-			orderList = null;
+			orderList = new PersonOrder.Data[0];
 			orderCount = 0;
             page = 0;
             var result = "";
@@ -216,7 +216,6 @@ namespace Bravavel.CACIntegration.Commons.Order
                     out description, out orders, out page, out orderCount
                 );
 
-                // With no orders the list stays null rather than empty.
                 if (orders != null && orders.Length > 0)
                 {
                     orderList = OrderValueArrayToPersonOrderDataArray(orders);
@@ -305,13 +304,22 @@ namespace Bravavel.CACIntegration.Commons.Order
         {
 			payInfo = null;
 
-            // The code stays 0 whatever the service returns, and payInfo is never filled.
             uint result = 0;
             string description = "";
             AssistValue[] assistValueArray = null;
-            string requestStr = "";
             try {
-                requestStr = orderService.GetPayData(orderId.ToString(), out description, out assistValueArray);
+                result = Convert.ToUInt32(orderService.GetPayData(orderId.ToString(), out description, out assistValueArray));
+                if (result == 0)
+                {
+                    var x = assistValueArray[0];
+                    payInfo = new AssistInfo {
+                        Action = x.ACTION, CardPayment = x.CARDPAYMENT, Comment = x.COMMENT, Currency = x.CURRENCY, Date = x.DATE,
+                        Delay = x.DELAY, DelaySpecified = x.DELAYSpecified, DemoResult = x.DEMORESULT, Email = x.EMAIL,
+                        FirstName = x.FIRSTNAME, IsFrame = x.ISFRAME, IsFrameSpecified = x.ISFRAMESpecified, Language = x.LANGUAGE,
+                        LanguageSpecified = x.LANGUAGESpecified, LastName = x.LASTNAME, Method = x.METHOD, MiddleName = x.MIDDLENAME,
+                        OrderId = x.ORDERID, Postfix = x.POSTFIX, ShipId = x.SHIPID, Subtotal = x.SUBTOTAL
+                    };
+                }
             }
             catch (Exception ex) {
                 return new KeyValuePair<uint, string>(99, ex.Message);

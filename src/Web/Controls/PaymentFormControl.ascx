@@ -1,0 +1,1 @@
+<%@ Control Language="C#" Inherits="Bravavel.CACIntegration.Commons.Web.Controls.PaymentFormControl" %>
