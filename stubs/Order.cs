@@ -19,9 +19,9 @@ public static partial class StandIn
         {
             case "GetDelivery":
                 return new[] { E("ERROR", 0), E("DELIVERY", seed.Elements("delivery").OrderBy(d => (int)d.Attribute("sort"))
-                    .Select(d => E("ITEM", UserParts(d, "ID", "NAME", "DESCRIPTION", "SORT")))) };
+                    .Select(d => E("ITEM", AttributeParts(d, "ID", "NAME", "DESCRIPTION", "SORT")))) };
             case "GetPaySystem":
-                return new[] { E("ERROR", 0), E("PAY_SYSTEM", seed.Elements("pay_system").Select(p => E("ITEM", UserParts(p, "ID", "NAME", "DESCRIPTION")))) };
+                return new[] { E("ERROR", 0), E("PAY_SYSTEM", seed.Elements("pay_system").Select(p => E("ITEM", AttributeParts(p, "ID", "NAME", "DESCRIPTION")))) };
             case "Add":
                 var items = call.Session.Basket;
                 var delivery = seed.Elements("delivery").FirstOrDefault(d => (string)d.Attribute("id") == call["DELIVERY_ID"]);
@@ -81,7 +81,7 @@ public static partial class StandIn
                 var props = from v in user.Elements("profile").Where(p => (string)p.Attribute("type") == type).Elements("value")
                             join p in PersonTypes.Where(t => (string)t.Attribute("id") == type).Elements("prop")
                                 on (string)v.Attribute("code") equals (string)p.Attribute("code")
-                            select E("ITEM", UserParts(p, "NAME", "CODE"),
+                            select E("ITEM", AttributeParts(p, "NAME", "CODE"),
                                 E("VALUE", (string)p.Elements("enum").FirstOrDefault(x => (string)x.Attribute("value") == v.Value)?.Attribute("name") ?? v.Value));
                 return Status(0, "").Concat(new[] { E("ORDERS", OrderItem(order)), E("PROPS", call["WITH_PROFILE"] == "1" ? props : null) });
             case "OrderCompound":

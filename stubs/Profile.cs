@@ -36,8 +36,8 @@ public static partial class StandIn
                 }
 
                 return Status(0, "OK").Append(E("ArOrderProps", type.Elements("prop").Select(p => E("ArOrderItem",
-                    UserParts(p, "ID", "CODE", "NAME", "TYPE", "REQUIED", "DEFAULT_VALUE", "IS_PROFILE_NAME", "IS_PAYER", "DESCRIPTION", "SORT"),
-                    p.Elements("enum").Select(v => E("ENUM", UserParts(v, "ID", "NAME", "VALUE", "DEFAULT_VALUE")))))));
+                    AttributeParts(p, "ID", "CODE", "NAME", "TYPE", "REQUIED", "DEFAULT_VALUE", "IS_PROFILE_NAME", "IS_PAYER", "DESCRIPTION", "SORT"),
+                    p.Elements("enum").Select(v => E("ENUM", AttributeParts(v, "ID", "NAME", "VALUE", "DEFAULT_VALUE")))))));
         }
 
         if (user == null)
@@ -83,7 +83,7 @@ public static partial class StandIn
                 var values = (from v in profile?.Elements("value") ?? Enumerable.Empty<XElement>()
                               join p in type.Elements("prop") on (string)v.Attribute("code") equals (string)p.Attribute("code")
                               select E("ArProfilePropsValueItem", E("USER_PROPS_ID", (string)profile.Attribute("id")),
-                                  E("ORDER_PROPS_ID", (string)p.Attribute("id")), UserParts(p, "CODE", "NAME", "TYPE"),
+                                  E("ORDER_PROPS_ID", (string)p.Attribute("id")), AttributeParts(p, "CODE", "NAME", "TYPE"),
                                   E("VALUE", v.Value), E("SORT", (string)p.Attribute("sort")))).ToList();
                 return Status(0, "OK").Append(E("PERSON_TYPE", PtParts(type, user)))
                     .Append(values.Count > 0 ? E("ArProfileInfo", values) : null);

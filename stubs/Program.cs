@@ -144,6 +144,10 @@ public static partial class StandIn
     /// <summary>An unqualified reply part.</summary>
     static XElement E(string name, params object[] content) => new XElement(name, content);
 
+    /// <summary>Reply parts named as given, from the seed element's lower-case attributes.</summary>
+    static IEnumerable<XElement> AttributeParts(XElement element, params string[] names) =>
+        names.Select(n => E(n, (string)element.Attribute(n.ToLowerInvariant()) ?? ""));
+
     /// <summary>The status parts most operations answer with: ERROR, then MESSAGE (or another name).</summary>
     static IEnumerable<XElement> Status(int error, string message, string messagePart = "MESSAGE")
     {

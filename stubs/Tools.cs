@@ -80,14 +80,14 @@ public static partial class StandIn
                         E("BEGIN_PAY_DATE", payDate), E("END_PAY_DATE", payDate), E("LOT_NAME", (string)l.Element("NAME")))));
             case "GetDocumentTypeList":
                 return Status(0, "OK").Append(E("ArTypes",
-                    tools.Elements("doctype").Select(t => E("ArDocumentType", UserParts(t, "TYPE_DOCUMENT_ID")))));
+                    tools.Elements("doctype").Select(t => E("ArDocumentType", AttributeParts(t, "TYPE_DOCUMENT_ID")))));
             case "GetDocumentList":
                 return Status(0, "OK").Append(E("ArDocuments",
                     from d in tools.Elements("document")
                     where Holds(d, "TYPE_DOCUMENT_ID") && Like((string)d.Attribute("document_number"), call["DOCUMENT_NUMBER"])
                           && Within((string)d.Attribute("from_date"), call["FROM_DATE"], call["TO_DATE"])
                           && Within((string)d.Attribute("to_date"), call["FROM_DATE"], call["TO_DATE"])
-                    select E("arDocument", UserParts(d, "TYPE_DOCUMENT_ID", "FROM_DATE", "TO_DATE", "DOCUMENT_NUMBER"))));
+                    select E("arDocument", AttributeParts(d, "TYPE_DOCUMENT_ID", "FROM_DATE", "TO_DATE", "DOCUMENT_NUMBER"))));
             case "GetBitrixUsersList":
                 return Status(0, "OK").Append(E("USER_LIST",
                     from u in users
@@ -96,11 +96,11 @@ public static partial class StandIn
             case "admAddAcc":
                 var added = new XElement("access", new XAttribute("access_id", NextId()), new XAttribute("access_name", call["ACCESS_NAME"]));
                 tools.Add(added);
-                return Status(0, "OK").Append(E("ACCESS_LIST", UserParts(added, "ACCESS_ID", "ACCESS_NAME")));
+                return Status(0, "OK").Append(E("ACCESS_LIST", AttributeParts(added, "ACCESS_ID", "ACCESS_NAME")));
             case "admGetAcclist":
                 return Status(0, "OK").Append(E("ACCESS_LIST",
                     tools.Elements("access").Where(a => Like((string)a.Attribute("access_name"), call["ACCESS_NAME"]))
-                        .Select(a => E("ArAccess", UserParts(a, "ACCESS_ID", "ACCESS_NAME")))));
+                        .Select(a => E("ArAccess", AttributeParts(a, "ACCESS_ID", "ACCESS_NAME")))));
             case "admChangeAcc":
                 if (access == null)
                 {
@@ -151,7 +151,7 @@ public static partial class StandIn
                 return Status(0, "OK");
             case "GetUserAccess":
                 return Status(0, "OK").Append(E("ACCESS_LIST", userAccesses.Select(a =>
-                    E("ArAccees", UserParts(a, "USER_ACCESS_ID", "ACCESS_ID", "BEGIN_ACCESS_DATE", "END_ACCESS_DATE")))));
+                    E("ArAccees", AttributeParts(a, "USER_ACCESS_ID", "ACCESS_ID", "BEGIN_ACCESS_DATE", "END_ACCESS_DATE")))));
             case "admGetUseracclist":
                 var field = (call["SORT_FIELD"] == "" ? "USER_ACCESS_ID" : call["SORT_FIELD"]).ToLowerInvariant();
                 var list = userAccesses.Where(a => users.Any(u => (string)u.Attribute("id") == (string)a.Attribute("bitrix_id")
@@ -170,7 +170,7 @@ public static partial class StandIn
                 }
 
                 return Status(0, "OK").Append(E("ACCESS_LIST", list.Select(a =>
-                    E("ArAccees", UserParts(a, "USER_ACCESS_ID", "BITRIX_ID", "ACCESS_ID", "BEGIN_ACCESS_DATE", "END_ACCESS_DATE")))));
+                    E("ArAccees", AttributeParts(a, "USER_ACCESS_ID", "BITRIX_ID", "ACCESS_ID", "BEGIN_ACCESS_DATE", "END_ACCESS_DATE")))));
             case "CheckPayAccess":
                 return Status(0, "OK").Append(E("RESULT_LIST",
                     from a in tools.Elements("useraccess")

@@ -4,9 +4,6 @@ using System.Xml.Linq;
 
 public static partial class StandIn
 {
-    static IEnumerable<XElement> UserParts(XElement user, params string[] names) =>
-        names.Select(n => E(n, (string)user.Attribute(n.ToLowerInvariant()) ?? ""));
-
     static IEnumerable<XElement> Users(Call call)
     {
         var users = Seed.Element("users").Elements("user");
@@ -30,7 +27,7 @@ public static partial class StandIn
                     return Status(1, "Пользователь не авторизован", "STATUS");
                 }
 
-                return Status(0, "OK", "STATUS").Append(E("USER", UserParts(call.Session.User, "NAME", "LAST_NAME", "SECOND_NAME", "EMAIL")));
+                return Status(0, "OK", "STATUS").Append(E("USER", AttributeParts(call.Session.User, "NAME", "LAST_NAME", "SECOND_NAME", "EMAIL")));
             case "GetCheckword":
                 if (call["LOGIN"] == "" && call["EMAIL"] == "")
                 {
@@ -50,7 +47,7 @@ public static partial class StandIn
                 }
 
                 return Status(0, "OK", "STATUS").Append(E("USERS", found.Select(u => E("USER",
-                    E("USER_ID", (string)u.Attribute("id")), UserParts(u, "LOGIN", "EMAIL", "NAME", "SECOND_NAME", "LAST_NAME", "CHECKWORD")))));
+                    E("USER_ID", (string)u.Attribute("id")), AttributeParts(u, "LOGIN", "EMAIL", "NAME", "SECOND_NAME", "LAST_NAME", "CHECKWORD")))));
             case "ChangePassword":
                 if (user == null || (string)user.Attribute("checkword") != call["CHECKWORD"])
                 {

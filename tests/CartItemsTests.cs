@@ -91,10 +91,10 @@ namespace Bravavel.CACIntegration.Commons.Tests
                                 ALLCOUNT_ITEMS = 1,
                                 ITEMS = new[]
                                             {
-                                                new OrderBasket.arResultFieldsBasketType
+                                                new arResultFieldsBasketType
                                                     {
-                                                        ID = 9, NAME = "Газета", QUANTITY = "1", TYPE = OrderBasket.BT_TYPE_PRODUCT.LOT,
-                                                        PRICE = new OrderBasket.arPriceBasketType { BASE_PRICE = 300, DISCOUNT_PRICE = 250, CURRENCY = "RUB" }
+                                                        ID = 9, NAME = "Газета", QUANTITY = "1", TYPE = BT_TYPE_PRODUCT.LOT,
+                                                        PRICE = new arPriceBasketType { BASE_PRICE = 300, DISCOUNT_PRICE = 250, CURRENCY = "RUB" }
                                                     }
                                             }
                             };

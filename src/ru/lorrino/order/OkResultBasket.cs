@@ -14,7 +14,7 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.order {
         
         private uint aLLCOUNT_ITEMSField;
         
-        private arResultFieldsBasketType[] iTEMSField;
+        private Bravavel.CACIntegration.Commons.ru.lorrino.basket.arResultFieldsBasketType[] iTEMSField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public uint ALLCOUNT_ITEMS {
@@ -27,7 +27,7 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.order {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ITEMS", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public arResultFieldsBasketType[] ITEMS {
+        public Bravavel.CACIntegration.Commons.ru.lorrino.basket.arResultFieldsBasketType[] ITEMS {
             get {
                 return this.iTEMSField;
             }

@@ -16,32 +16,4 @@ namespace Bravavel.CACIntegration.Commons.ru.lorrino.order {
         /// <remarks/>
         N,
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://shop-service.example/ws/basket/index.wsdl")]
-    public enum BT_TYPE_PERIOD {
-        
-        /// <remarks/>
-        FREE,
-        
-        /// <remarks/>
-        FIX,
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlEnumAttribute("")]
-        Item,
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://shop-service.example/ws/basket/index.wsdl")]
-    public enum BT_TYPE_PRODUCT {
-        
-        /// <remarks/>
-        LOT,
-        
-        /// <remarks/>
-        OFFER,
-    }
 }
