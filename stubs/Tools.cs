@@ -10,8 +10,8 @@ public static partial class StandIn
 
     /// <summary>Whether the date is not given or lies within from..to (an empty bound is open).</summary>
     static bool Within(string date, string from, string to) =>
-        date == "" || (string.IsNullOrEmpty(from) || DateTime.Parse(date, Ru) >= DateTime.Parse(from, Ru))
-                   && (string.IsNullOrEmpty(to) || DateTime.Parse(date, Ru) <= DateTime.Parse(to, Ru));
+        date == "" || (string.IsNullOrEmpty(from) || Date(date) >= Date(from))
+                   && (string.IsNullOrEmpty(to) || Date(date) <= Date(to));
 
     static bool Like(string value, string filter) =>
         filter == "" || (value ?? "").IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0;
