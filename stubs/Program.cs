@@ -167,7 +167,7 @@ public static partial class StandIn
             if (Field("TransformTemplate") != "")
             {
                 var xslt = new System.Xml.Xsl.XslCompiledTransform();
-                xslt.Load(XDocument.Parse(Field("TransformTemplate")).CreateReader());
+                xslt.Load(XDocument.Parse(Field("TransformTemplate"), LoadOptions.PreserveWhitespace).CreateReader());
                 var text = new StringWriter();
                 xslt.Transform(XDocument.Parse(body).CreateReader(), null, text);
                 body = text.ToString();

@@ -45,6 +45,11 @@ public static partial class StandIn
         bool Holds(XElement e, string part) => !Given(part) || (string)e.Attribute(part.ToLowerInvariant()) == call[part];
         var userAccesses = tools.Elements("useraccess")
             .Where(a => Holds(a, "BITRIX_ID") && Holds(a, "ACCESS_ID") && Within(call["ACCESS_DATE"], (string)a.Attribute("begin_access_date"), (string)a.Attribute("end_access_date")));
+        // An order's lots: its offers' lots, and its items that are lots themselves.
+        IEnumerable<XElement> OrderLots(XElement o) => o.Elements("ITEMS").Elements("LOTS").Concat(
+            from i in o.Elements("ITEMS")
+            where (string)i.Element("TYPE") == "LOT"
+            select E("LOTS", E("ID", (string)i.Element("PRODUCT_ID")), i.Elements("NAME"), i.Elements("BEGIN_PERIOD"), i.Elements("END_PERIOD")));
         var userFields = new[] { ("USER_NAME", "name"), ("USER_SECOND_NAME", "second_name"), ("USER_LAST_NAME", "last_name"), ("USER_MAIL", "email") };
         switch (call.Name)
         {
@@ -57,7 +62,7 @@ public static partial class StandIn
                 return Status(0, "OK").Append(E("ArOrderLots",
                     from o in Orders
                     where (string)o.Attribute("user") == (string)call.Session.User.Attribute("id")
-                    from l in o.Elements("ITEMS").Elements("LOTS")
+                    from l in OrderLots(o)
                     where (!Given("LOT_ID") || (string)l.Element("ID") == call["LOT_ID"])
                           && Within(call["IN_PERIOD_DATE"], (string)l.Element("BEGIN_PERIOD"), (string)l.Element("END_PERIOD"))
                     select E("ArOrderLot", E("LOT_ID", (string)l.Element("ID")),
@@ -67,7 +72,7 @@ public static partial class StandIn
                 var lotIds = call.Part("LOT_ID")?.Elements("ID").Select(e => e.Value).ToList() ?? new List<string>();
                 return Status(0, "OK").Append(E("LOT_LIST",
                     from o in Orders
-                    from l in o.Elements("ITEMS").Elements("LOTS")
+                    from l in OrderLots(o)
                     let date = (string)o.Element("DATE_INSERT") ?? ""
                     let payed = (string)o.Element("PAYED") ?? "N"
                     let payDate = (string)o.Element("DATE_PAYED") ?? ""
