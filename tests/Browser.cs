@@ -8,6 +8,7 @@ namespace Bravavel.CACIntegration.Commons.Tests
     using System.Linq;
     using System.Net;
     using System.Net.Http;
+    using System.Net.Http.Headers;
     using System.Text.RegularExpressions;
 
     /// <summary>
@@ -19,6 +20,9 @@ namespace Bravavel.CACIntegration.Commons.Tests
         public const string Root = "http://127.0.0.1:8080";
 
         public readonly CookieContainer Cookies = new CookieContainer();
+
+        /// <summary>Headers sent with every request (Host, Referer).</summary>
+        public HttpRequestHeaders Headers => this.client.DefaultRequestHeaders;
 
         private readonly HttpClient client;
 

@@ -81,13 +81,18 @@ namespace Bravavel.CACIntegration.Commons.Tests
         public void SpreadHandlerSetsTheWsCookieOnTheCookieDomain()
         {
             var browser = new Browser();
-            var s = Convert.ToBase64String(Encoding.Default.GetBytes("SID\u0001abc\u0001\u0001/\u0001other.test\u0001HttpOnly"));
+            var s = Convert.ToBase64String(Encoding.Default.GetBytes("SID\u0001abc\u0001\u0001/\u0001other.test\u0001HttpOnly\u0002B\u00012\u0001\u0001/\u0001\u0001"));
 
             browser.Get("/spread.ashx?s=" + WebUtility.UrlEncode(s));
+            browser.Headers.Referrer = new Uri("http://other.test/");
+            browser.Get("/spread.ashx?s=" + WebUtility.UrlEncode(s));
+            Assert.Null(browser.Cookies.GetCookies(new Uri(Browser.Root))["ws"]);
 
+            browser.Headers.Referrer = new Uri(Browser.Root + "/Login.aspx");
+            browser.Get("/spread.ashx?s=" + WebUtility.UrlEncode(s));
             var ws = browser.Cookies.GetCookies(new Uri(Browser.Root)).Cast<Cookie>().Single(c => c.Name == "ws");
             Assert.Equal("127.0.0.1", ws.Domain.TrimStart('.'));
-            Assert.Equal("SID=abc; expires=; path=/; domain=127.0.0.1; HttpOnly", Encoding.Default.GetString(Convert.FromBase64String(ws.Value)));
+            Assert.Equal("SID=abc; expires=; path=/; domain=127.0.0.1; HttpOnly, B=2; expires=; path=/; domain=127.0.0.1; ", Encoding.Default.GetString(Convert.FromBase64String(ws.Value)));
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Bravavel.CACIntegration.Commons.Tests
             page = browser.PostBack(page, Row + "cancelOrderBtn");
             Assert.Equal("/OrderList.aspx", page.Url.AbsolutePath);
             Assert.Contains("Отменён", browser.Get("/OrderList.aspx?order_id=" + id).Text);
-            Assert.Equal("Оплата заказа", browser.Get("/Payment.aspx?order_id=" + id).Text.Trim());
+            Assert.Equal("Заказ отменён Оплата заказа", browser.Get("/Payment.aspx?order_id=" + id).Text.Trim());
         }
 
         [Fact]

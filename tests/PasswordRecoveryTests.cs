@@ -12,6 +12,7 @@ namespace Bravavel.CACIntegration.Commons.Tests
         public void MailedLinkLetsTheUserSetANewPasswordAndLogInWithItOnly()
         {
             var browser = new Browser();
+            browser.Headers.Host = "other.test";
             var sent = Browser.Outbox().Length;
             var page = browser.Get("/PasswordRecovery.aspx");
             browser.Submit(page, "recoveryForm$btnSend", "recoveryForm$txtLogin", "smirnov");
@@ -19,7 +20,7 @@ namespace Bravavel.CACIntegration.Commons.Tests
             var mail = Browser.Outbox().Skip(sent).Single(m => m.Contains("To: smirnov@example.test"));
             Assert.Contains("Subject: Восстановление пароля", mail);
             var link = Regex.Match(mail, @"http://\S*[?&]code=(\w+)");
-            Assert.True(link.Success, mail);
+            Assert.StartsWith(Browser.Root + "/PasswordRecovery.aspx?code=", link.Value);
 
             page = browser.Get(link.Value);
             Assert.Equal(link.Groups[1].Value, page.ValueOf("recoveryForm_txtCode"));

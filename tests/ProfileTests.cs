@@ -113,5 +113,20 @@ namespace Bravavel.CACIntegration.Commons.Tests
             Assert.Equal(2u, unknown.Key);
             Assert.Equal("Тип клиента не найден", unknown.Value);
         }
+
+        [Fact]
+        public void TheTypeListAndTheFormPassTheServicesErrorOn()
+        {
+            Customer.CustomerType[] types = null;
+            var list = InRequest.Run(new Browser(), () => new Customer().GetUserPersonTypeList(out types));
+            Assert.Equal(1u, list.Key);
+            Assert.Equal("Пользователь не авторизован", list.Value);
+
+            XElement xml = null;
+            var form = InRequest.Run(LoggedIn(), () => new Customer().GetOrderProfileProps(99, out xml));
+            Assert.Equal(2u, form.Key);
+            Assert.Equal("Тип клиента не найден", form.Value);
+            Assert.Null(xml);
+        }
     }
 }

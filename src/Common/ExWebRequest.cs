@@ -42,6 +42,8 @@ namespace Bravavel.CACIntegration.Commons.Common
         public override WebResponse GetResponse()
         {
             var response = this.Request.GetResponse();
+            // A reply without Set-Cookie leaves the ws cookie as it is.
+            if (response.Headers["Set-Cookie"] == null) return response;
 
             var authCookie = new HttpCookie(WS_COOKIE_NAME, 
                 Convert.ToBase64String(Encoding.Default.GetBytes(response.Headers["Set-Cookie"])));

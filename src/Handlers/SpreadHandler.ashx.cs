@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text;
 using System.Web;
 using Bravavel.CACIntegration.Commons.Common;
@@ -17,9 +18,13 @@ namespace Bravavel.CACIntegration.Commons.Handlers
             Response.Cache.SetRevalidation(HttpCacheRevalidation.None);
             Response.Cache.SetCacheability(HttpCacheability.NoCache);
             Response.Cache.SetNoStore();
-            Response.Headers.Add("P3P: policyref", "\"/w3c/p3p.xml\", CP=\"NON DSP COR CUR ADM DEV PSA PSD OUR UNR BUS UNI COM NAV INT DEM STA\"");
+            Response.Headers.Add("P3P", "policyref=\"/w3c/p3p.xml\", CP=\"NON DSP COR CUR ADM DEV PSA PSD OUR UNR BUS UNI COM NAV INT DEM STA\"");
 
             if (String.IsNullOrEmpty(Request["s"])) return;
+            // Only a page of this site or of a cookie page's host may hand the session on.
+            var referrer = Request.UrlReferrer;
+            if (referrer == null || (referrer.Host != Request.Url.Host && !Settings.Default.CookiePages.Split(',')
+                .Any(p => Uri.TryCreate(p.Trim(), UriKind.Absolute, out var page) && page.Host == referrer.Host))) return;
 
             var transportCookie = Convert.FromBase64String(Request["s"]);
             string transportCookieStr =  Encoding.Default.GetString(transportCookie);
@@ -40,6 +45,7 @@ namespace Bravavel.CACIntegration.Commons.Handlers
 
                 var convertedCookieContainer = String.Format("{0}={1}; expires={2}; path={3}; domain={4}; {5}", wsName, wsValue,
                                                              wsExpires, wsPath, wsDomain, wsProp);
+                if (sb.Length > 0) sb.Append(", ");
                 sb.Append(convertedCookieContainer);
             }
 

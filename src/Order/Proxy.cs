@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
@@ -43,7 +44,7 @@ namespace Bravavel.CACIntegration.Commons.Order
             new Proxy().GetPaySystem(out paymentSystems);
 
             // If GetDelivery or GetPaySystem returned a nonzero code, the array stays null and the
-            // query below throws when it enumerates it.
+            // orders get no Delivery or Payment.
             return (
                 from x in orderValueArray
                 select new PersonOrder.Data {
@@ -69,19 +70,19 @@ namespace Bravavel.CACIntegration.Commons.Order
                     OrderUpdateDate = x.DATE_UPDATE,
                     PaySystemStatus = x.PS_STATUS,
                     PaySystemCode = x.PS_STATUS_CODE,
-                    PaySystemPaid = string.IsNullOrEmpty(x.PS_SUM) ? 0 : Convert.ToDouble(x.PS_SUM),
+                    PaySystemPaid = string.IsNullOrEmpty(x.PS_SUM) ? 0 : Convert.ToDouble(x.PS_SUM, CultureInfo.InvariantCulture),
                     PaySystemCurrency = x.PS_CURRENCY,
                     PaySystemResponseDate = x.PS_RESPONSE_DATE,
                     Taxes = x.TAX_VALUE,
                     OrderStatusName = x.STATUS_NAME,
                     DeliveryName = x.DELIVERY_NAME,
                     Delivery = (
-                        from y in deliverySystems
+                        from y in deliverySystems ?? new DeliverySystem[0]
                         where y.Id == x.DELIVERY_ID
                         select y
                     ).FirstOrDefault(),
                     Payment = (
-                        from y in paymentSystems
+                        from y in paymentSystems ?? new PaymentSystem[0]
                         where y.Id == x.PAY_SYSTEM_ID
                         select y
                     ).FirstOrDefault(),

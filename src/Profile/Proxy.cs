@@ -107,6 +107,10 @@ namespace Bravavel.CACIntegration.Commons.Profile
                 {
                     customerTypeArray = ptArray.Select(x => new CustomerType { Active = x.ACTIVE == 0, Name = x.NAME, Id = Convert.ToUInt32(x.PERSON_TYPE) }).ToArray();
                 }
+                else
+                {
+                    return new KeyValuePair<uint, string>(Convert.ToUInt32(errno), errormsg);
+                }
             }
             catch (Exception ex)
             {
@@ -273,6 +277,10 @@ namespace Bravavel.CACIntegration.Commons.Profile
                                 )
                             );
                     }
+                }
+                else
+                {
+                    return new KeyValuePair<uint, string>(Convert.ToUInt32(errno), errormsg);
                 }
             }
             catch (Exception ex)

@@ -34,7 +34,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                                     Convert.ToUInt32(this.Request["cart_id"]),
                                     Convert.ToUInt32(this.Request["qty"]),
                                     string.IsNullOrEmpty(this.Request["ds"]) ? 0 : Convert.ToUInt32(this.Request["ds"]),
-                                    string.IsNullOrEmpty(this.Request["ds"]) ? 0 : Convert.ToUInt32(this.Request["de"]));
+                                    string.IsNullOrEmpty(this.Request["de"]) ? 0 : Convert.ToUInt32(this.Request["de"]));
                                 if (result.Key != 0u)
                                     this.errorLabel.Text = result.Value;
                                 else

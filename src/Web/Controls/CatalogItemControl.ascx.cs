@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Web.UI.WebControls;
 using Bravavel.CACIntegration.Commons.Cart;
@@ -101,13 +102,11 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 					if (beginList.Parent.FindControl("minPeriodPriceHidden") == null || beginList.Parent.FindControl("minPeriodPriceHidden").GetType().Name != "HiddenField") break;
 					var minPriceHidden = beginList.Parent.FindControl("minPeriodPriceHidden") as HiddenField;
 					var lotPriceLabel = beginList.Parent.FindControl("lotPriceLabel") as Label;
-					DateTime beginDate = DateTime.Parse(beginList.SelectedItem.Text);
-					DateTime endDate = DateTime.Parse(endList.SelectedItem.Text);
-					// Whole days between the two dates divided by 30, truncated; 31 Jan to 15 Mar
-					// is 43 days, so 1 period. Under 30 days gives 0 and a zero price.
-					uint operiod = (uint)((endDate - beginDate).Days / 30);
+					// Same count as in the period handlers: the position of the chosen end period in
+					// the stored list, plus one, minus the begin index.
+					long operiod = (uint)(lotEntry.PERIODS.END_PERIODS.ToList().IndexOf(lotEntry.PERIODS.END_PERIODS.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 					float priceMonth;
-					if (!Single.TryParse(minPriceHidden.Value, out priceMonth)) break;
+					if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) continue;
 					lotPriceLabel.Text = (operiod * priceMonth).ToString();
 				}
 			}
@@ -256,7 +255,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			// 5 - 2 = 3 periods.
 			long operiod = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 			float priceMonth;
-			if (!Single.TryParse(minPriceHidden.Value, out priceMonth)) return;
+			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
 			uint iquatity;
 			// Text that is not a valid unsigned number is priced as quantity 1, but the box keeps
 			// the text as typed.
@@ -287,7 +286,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			// the same selection.
 			long operiod = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 			float priceMonth;
-			if (!Single.TryParse(minPriceHidden.Value, out priceMonth)) return;
+			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
 			uint iquatity;
 			if (!uint.TryParse(quatity.Text, out iquatity)) iquatity = 1;
 			lotPriceLabel.Text = (operiod * iquatity * priceMonth).ToString();
@@ -311,9 +310,9 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				if (ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)] == null || ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)].GetType().Name != "LT_ONE_PERIOD[]") return;
 				var arrPeriods = ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)] as LT_ONE_PERIOD[];
 				uint ibeginPeriodValue = Convert.ToUInt32(beginList.SelectedValue);
-				// Here the begin list's selected value is looked up in the stored end periods, not
-				// the end list's value as in the lot handler.
-				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == beginList.SelectedValue).FirstOrDefault()) + 1 - beginList.SelectedIndex);
+				// The offer ends at the end period shown in its label: the end-list entry at the
+				// begin list's selected index.
+				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.Items[beginList.SelectedIndex].Value).FirstOrDefault()) + 1 - beginList.SelectedIndex);
 				// Unlike the price handlers, a non-numeric quantity here throws and is reported,
 				// with no fallback to 1.
 				iquantity = Convert.ToUInt32(quatity.Text);

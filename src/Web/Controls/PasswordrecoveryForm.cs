@@ -86,8 +86,11 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 
                 foreach (var user in checkWordArray)
                 {
-                    var url = Request.Url +
-                              (Request.Url.ToString().Contains("?") ? "&" : "?") +
+                    // The link's scheme, host and port come from the SiteUrl setting, not from
+                    // the request's Host header.
+                    var pageUrl = new Uri(new Uri(Settings.Default.SiteUrl), Request.Url.PathAndQuery);
+                    var url = pageUrl +
+                              (pageUrl.ToString().Contains("?") ? "&" : "?") +
                               "code=" +
                               user.CHECKWORD;
                     url = url.Replace("&", "&amp;");
@@ -110,6 +113,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                                           {
                                               email
                                           });
+                    senderClient.Close();
                     Thread.Sleep(1000);
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 using Bravavel.CACIntegration.Commons.Order;
 
 namespace Bravavel.CACIntegration.Commons.Web.Controls
@@ -15,6 +16,10 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
             if (execAssistRequestResult.Key == 0)
             {
                 Response.Write(execAssistRequestResult.Value);
+            }
+            else
+            {
+                Response.Write(HttpUtility.HtmlEncode(execAssistRequestResult.Value));
             }
         }
         

@@ -169,6 +169,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 
           var sender = new SenderClient();
           sender.Send(new[] { email });
+          sender.Close();
         }
 
         // This check runs only after the order is created and the email is sent. If the setting is

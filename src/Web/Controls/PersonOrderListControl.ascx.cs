@@ -57,7 +57,10 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
             var personOrder = new PersonOrder();
             var result = personOrder.Cancel(canceledOrderId, String.Empty);
             if (result.Key != 0)
+            {
                 errorLabel.Text = result.Value;
+                return;
+            }
 
             if (String.IsNullOrEmpty(Settings.Default.OrderListUrl))
                 errorLabel.Text = "Ошибка при переходе к списку заказов. Страница не определена.";

@@ -28,6 +28,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 
         protected override void OnInit(EventArgs e)
         {
+            base.OnInit(e);
             if (!this.Page.IsAuthenticated)//Пользователь не авторизирован - выходим...
                 return;
             var cmr = new Customer();
@@ -40,7 +41,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                 this.customerTypeList.DataValueField = "Id";
                 this.customerTypeList.DataBind();
                 //Были переходы на другие страницы
-                if (Session["ctsprofile"] != null)
+                if (Session["ctsprofile"] != null && customerTypeList.Items.FindByValue(Session["ctsprofile"].ToString()) != null)
                 {
                     customerTypeList.Items.FindByValue(Session["ctsprofile"].ToString()).Selected = true;
                 }
