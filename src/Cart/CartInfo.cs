@@ -196,10 +196,10 @@ namespace Bravavel.CACIntegration.Commons.Cart
             object item = null;
 
             if (type.Name == "OkResultBasket")
-                item = (OkResultBasket)serializer.Deserialize(
+                item = serializer.Deserialize(
                     XmlReader.Create(new StringReader(xmlData)));
             else
-                item = (CommonResultBasket)serializer.Deserialize(
+                item = serializer.Deserialize(
                XmlReader.Create(new StringReader(xmlData)));
 
             return ResultBasketToCartItems(item);

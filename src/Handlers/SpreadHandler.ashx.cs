@@ -29,19 +29,19 @@ namespace Bravavel.CACIntegration.Commons.Handlers
             var transportCookie = Convert.FromBase64String(Request["s"]);
             string transportCookieStr =  Encoding.Default.GetString(transportCookie);
 
-            var transportCookieControl = transportCookieStr.Split('\u0002');
+            var cookieStrings = transportCookieStr.Split('\u0002');
 
             var sb = new StringBuilder();
-            foreach (var cs in transportCookieControl)
+            foreach (var cookieString in cookieStrings)
             {
-                var rcs = cs.Split('\u0001');
-                if (rcs.Length != 6) continue;
-                var wsName = rcs[0];
-                var wsValue = rcs[1];
-                var wsExpires = rcs[2];
-                var wsPath = rcs[3];
+                var cookieParts = cookieString.Split('\u0001');
+                if (cookieParts.Length != 6) continue;
+                var wsName = cookieParts[0];
+                var wsValue = cookieParts[1];
+                var wsExpires = cookieParts[2];
+                var wsPath = cookieParts[3];
                 var wsDomain = Settings.Default.CookieDomain;
-                var wsProp = rcs[5];
+                var wsProp = cookieParts[5];
 
                 var convertedCookieContainer = String.Format("{0}={1}; expires={2}; path={3}; domain={4}; {5}", wsName, wsValue,
                                                              wsExpires, wsPath, wsDomain, wsProp);

@@ -334,11 +334,10 @@ namespace Bravavel.CACIntegration.Commons.Order
 			var description = "";
             isPaid = false;
 			try {
-                var payed = new BX_FLAG();
+                BX_FLAG payed;
                 result = orderService.CheckPayed(orderId.ToString(), out description, out payed);
-                // Any flag other than Y, including the default Y value before the call, leaves
-                // isPaid false only if the service sets N.
-                isPaid = payed == BX_FLAG.Y ? true : false ;
+                // Only the flag Y counts as paid.
+                isPaid = payed == BX_FLAG.Y;
             }
 			catch (Exception ex)
 			{

@@ -41,11 +41,11 @@ namespace Bravavel.CACIntegration.Commons.Profile
             try
             {
                 var ptArray = orderProfileService.GetPersonTypes(string.Empty);
-                // Active is true only when the flag's underlying value is 0. The same mapping is
-                // used in every method that builds a CustomerType.
+                // Active is true only when the flag is Y. The same mapping is used in every
+                // method that builds a CustomerType.
                 customerTypeArray = ptArray.Select(x => new CustomerType
                 {
-                    Active = x.ACTIVE == 0, Name = x.NAME, Id = Convert.ToUInt32(x.PERSON_TYPE)
+                    Active = x.ACTIVE == BX_FLAG.Y, Name = x.NAME, Id = Convert.ToUInt32(x.PERSON_TYPE)
                 }).ToArray();
             }
             catch (Exception ex)
@@ -82,7 +82,7 @@ namespace Bravavel.CACIntegration.Commons.Profile
                 }
                 customerType.Id = Convert.ToUInt32(id);
                 customerType.Name = name;
-                customerType.Active = active == 0;
+                customerType.Active = active == BX_FLAG.Y;
             }
             catch (Exception e)
             {
@@ -105,7 +105,7 @@ namespace Bravavel.CACIntegration.Commons.Profile
                 string errno = orderProfileService.GetUserPersonTypeList(string.Empty, out errormsg, out ptArray);
                 if (Convert.ToUInt32(errno) == 0)
                 {
-                    customerTypeArray = ptArray.Select(x => new CustomerType { Active = x.ACTIVE == 0, Name = x.NAME, Id = Convert.ToUInt32(x.PERSON_TYPE) }).ToArray();
+                    customerTypeArray = ptArray.Select(x => new CustomerType { Active = x.ACTIVE == BX_FLAG.Y, Name = x.NAME, Id = Convert.ToUInt32(x.PERSON_TYPE) }).ToArray();
                 }
                 else
                 {
@@ -301,9 +301,7 @@ namespace Bravavel.CACIntegration.Commons.Profile
             string errormsg = "";
             try
             {
-                // The literal 0 converts implicitly to BX_FLAG, so setActiveProfile true sends the
-                // flag's 0 value and false sends N.
-                errno = orderProfileService.SaveUserOrderProfile(personType, valueItemList.Select(x => new PropsValue { KEY = x.Key, VALUE = new string[] { x.Value } }).ToArray(), setActiveProfile ? 0 : BX_FLAG.N, out errormsg);
+                errno = orderProfileService.SaveUserOrderProfile(personType, valueItemList.Select(x => new PropsValue { KEY = x.Key, VALUE = new string[] { x.Value } }).ToArray(), setActiveProfile ? BX_FLAG.Y : BX_FLAG.N, out errormsg);
             }
             catch (Exception ex)
             {
@@ -311,7 +309,7 @@ namespace Bravavel.CACIntegration.Commons.Profile
             }
             // The service's error number and message are passed straight through. A non-numeric
             // errno makes Convert throw here, outside the try block.
-            return new KeyValuePair<uint, string>(Convert.ToUInt32(errno), errormsg); ;
+            return new KeyValuePair<uint, string>(Convert.ToUInt32(errno), errormsg);
         }
 
         #region private

@@ -30,27 +30,27 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                         {
                             case "add":
                                 var cartInfo = new CartInfo();
-                                var result = cartInfo.Add(
+                                var addResult = cartInfo.Add(
                                     Convert.ToUInt32(this.Request["cart_id"]),
                                     Convert.ToUInt32(this.Request["qty"]),
                                     string.IsNullOrEmpty(this.Request["ds"]) ? 0 : Convert.ToUInt32(this.Request["ds"]),
                                     string.IsNullOrEmpty(this.Request["de"]) ? 0 : Convert.ToUInt32(this.Request["de"]));
-                                if (result.Key != 0u)
-                                    this.errorLabel.Text = result.Value;
+                                if (addResult.Key != 0u)
+                                    this.errorLabel.Text = addResult.Value;
                                 else
                                     this.Response.Redirect(this.Request.Url.AbsolutePath);
                                 return;
                             case "del":
-                                var result1 = new CartInfo().Delete(Convert.ToUInt64(this.Request.QueryString["id"]));
-                                if (result1.Key != 0u)
-                                    this.errorLabel.Text = result1.Value;
+                                var deleteResult = new CartInfo().Delete(Convert.ToUInt64(this.Request.QueryString["id"]));
+                                if (deleteResult.Key != 0u)
+                                    this.errorLabel.Text = deleteResult.Value;
                                 else
                                     this.Response.Redirect(this.Request.Url.AbsolutePath);
                                 return;
                             case "clr":
-                                var result2 = new CartInfo().Clear();
-                                if (result2.Key != 0u)
-                                    this.errorLabel.Text = result2.Value;
+                                var clearResult = new CartInfo().Clear();
+                                if (clearResult.Key != 0u)
+                                    this.errorLabel.Text = clearResult.Value;
                                 else
                                     this.Response.Redirect(this.Request.Url.AbsolutePath);
                                 return;

@@ -14,7 +14,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
         {
             base.OnLoad(e);
             var catalogService = new CatalogService();
-            var rbo = new[]
+            var sortOrder = new[]
                           {
                               new arOrderPublishingTypeSORT {FIELD = PI_SORT_FIELDS.NAME, DIRECTION = BX_SORT.ASC},
                               new arOrderPublishingTypeSORT {FIELD = PI_SORT_FIELDS.SORT, DIRECTION = BX_SORT.ASC}
@@ -38,20 +38,20 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                                          INCLUDE_SUBSECTIONS = new BX_FILTER_VALUE {VALUE = new[] {"Y"}},
                                          ACTIVE_DATE = new BX_FILTER_VALUE {VALUE = new[] {"Y"}}
                                      };
-            var pis = new[] {
-                default(PI_FIELDS),
+            var fields = new[] {
+                PI_FIELDS.ID,
                 PI_FIELDS.NAME, PI_FIELDS.CODE, PI_FIELDS.SECTION_ID, PI_FIELDS.ACTIVE_TO, PI_FIELDS.ACTIVE_FROM,
                 PI_FIELDS.PREVIEW_PICTURE, PI_FIELDS.PREVIEW_TEXT, PI_FIELDS.DETAIL_PICTURE, PI_FIELDS.DETAIL_TEXT, PI_FIELDS.SORT,
                 PI_FIELDS.PROPERTY_SHOWCASE,PI_FIELDS.PROPERTY_POSITION, PI_FIELDS.PROPERTY_NEW, 
                 PI_FIELDS.PROPERTY_RUBRIC, PI_FIELDS.PROPERTY_AUTHOR, PI_FIELDS.PROPERTY_PUBLISHER, PI_FIELDS.PROPERTY_EMISSION, 
                 PI_FIELDS.PROPERTY_ISBN, PI_FIELDS.PROPERTY_DESCR};
 
-            result = catalogService.GetPublishingList(rbo, arFilter, null, null,  pis);
+            result = catalogService.GetPublishingList(sortOrder, arFilter, null, null,  fields);
 
             if (result.Item.GetType().Name == "OkResultPublishing")
             {
-                var r = (OkResultPublishing)result.Item;
-                catalogRepeater.DataSource = r.ITEMS;
+                var okResult = (OkResultPublishing)result.Item;
+                catalogRepeater.DataSource = okResult.ITEMS;
                 catalogRepeater.DataBind();
             }
             else

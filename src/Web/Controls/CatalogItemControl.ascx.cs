@@ -43,9 +43,8 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 					catalogItemRepeater1.DataBind();
 
 					//для предложений
-					foreach (Object prodItem in catalogItemRepeater1.Items)
+					foreach (RepeaterItem item in catalogItemRepeater1.Items)
 					{
-						var item = (RepeaterItem)prodItem;
 						if (!item.HasControls() || item.FindControl("beginPeriodList") == null) continue;
 						if (item.FindControl("offerCatalogItemHidden") == null || item.FindControl("offerCatalogItemHidden").GetType().Name != "HiddenField") continue;
 						var offerCatalogItemHidden = item.FindControl("offerCatalogItemHidden") as HiddenField;
@@ -67,9 +66,8 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				}
 
 				//для условий аренды
-				foreach (Object lotItem in catalogItemRepeater2.Items)
+				foreach (RepeaterItem item in catalogItemRepeater2.Items)
 				{
-					var item = (RepeaterItem)lotItem;
 					if (!item.HasControls() || item.FindControl("lotBeginPeriodList") == null) continue;
 					var beginList = item.FindControl("lotBeginPeriodList") as DropDownList;
 					// A missing or mistyped control stops the whole loop with break, so later lots
@@ -104,10 +102,10 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 					var lotPriceLabel = beginList.Parent.FindControl("lotPriceLabel") as Label;
 					// Same count as in the period handlers: the position of the chosen end period in
 					// the stored list, plus one, minus the begin index.
-					long operiod = (uint)(lotEntry.PERIODS.END_PERIODS.ToList().IndexOf(lotEntry.PERIODS.END_PERIODS.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+					long periodCount = (uint)(lotEntry.PERIODS.END_PERIODS.ToList().IndexOf(lotEntry.PERIODS.END_PERIODS.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 					float priceMonth;
 					if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) continue;
-					lotPriceLabel.Text = (operiod * priceMonth).ToString();
+					lotPriceLabel.Text = (periodCount * priceMonth).ToString();
 				}
 			}
 		}
@@ -230,37 +228,36 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			if (beginList.Parent == null || beginList.Parent.FindControl("lotEndPeriodList") == null || beginList.Parent.FindControl("lotEndPeriodList").GetType().Name != "DropDownList") return;
 			var endList = (beginList.Parent.FindControl("lotEndPeriodList") as DropDownList);
 			
-			var hiddenPrice = (beginList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
+			var catalogItemHidden = (beginList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
 			uint lotId;
-			if (!uint.TryParse(hiddenPrice.Value, out lotId)) return;
+			if (!uint.TryParse(catalogItemHidden.Value, out lotId)) return;
 			if (ViewState[string.Format("lotEndPeriods_{0}", lotId)] == null || ViewState[string.Format("lotEndPeriods_{0}", lotId)].GetType().Name != "LT_ONE_PERIOD[]") return;
 			var arrPeriods = ViewState[string.Format("lotEndPeriods_{0}", lotId)] as LT_ONE_PERIOD[];
 			// Rebinding from the stored array, not from the current items, brings back end periods
 			// earlier removed; only dates on or after the chosen begin date are kept. Both values
 			// are parsed as dates, so a non-date text throws here.
-			var localSource = arrPeriods.Where(x => DateTime.Parse(x.VALUE) >= DateTime.Parse(beginList.SelectedItem.Text)).ToArray();
-			endList.DataSource = localSource;
+			endList.DataSource = arrPeriods.Where(x => DateTime.Parse(x.VALUE) >= DateTime.Parse(beginList.SelectedItem.Text)).ToArray();
 			endList.DataBind();
 
 			if (beginList.Parent.FindControl("lotPriceLabel") == null || beginList.Parent.FindControl("lotPriceLabel").GetType().Name != "Label") return;
 			if (beginList.Parent.FindControl("minPeriodPriceHidden") == null || beginList.Parent.FindControl("minPeriodPriceHidden").GetType().Name != "HiddenField") return;
 			var minPriceHidden = (beginList.Parent.FindControl("minPeriodPriceHidden") as HiddenField);
 			var lotPriceLabel = (beginList.Parent.FindControl("lotPriceLabel") as Label);
-			var quatity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
+			var quantity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
 			// An empty quantity is set to 1 in the text box, so the user sees the default that is
 			// used.
-			if (string.IsNullOrEmpty(quatity.Text)) quatity.Text = "1";
+			if (string.IsNullOrEmpty(quantity.Text)) quantity.Text = "1";
 			// Period count is the position of the chosen end period in the full stored list, plus
 			// one, minus the begin index. With begin index 2 and end at stored position 4, that is
 			// 5 - 2 = 3 periods.
-			long operiod = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+			long periodCount = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 			float priceMonth;
 			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
-			uint iquatity;
+			uint iquantity;
 			// Text that is not a valid unsigned number is priced as quantity 1, but the box keeps
 			// the text as typed.
-			if (!uint.TryParse(quatity.Text, out iquatity)) iquatity = 1;
-			lotPriceLabel.Text = (operiod * iquatity * priceMonth).ToString();
+			if (!uint.TryParse(quantity.Text, out iquantity)) iquantity = 1;
+			lotPriceLabel.Text = (periodCount * iquantity * priceMonth).ToString();
        }
 
         protected void lotEndPeriodList_SelectedIndexChanged(object sender, EventArgs e)
@@ -272,24 +269,24 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			if (beginList.Parent.FindControl("lotPriceLabel") == null || beginList.Parent.FindControl("lotPriceLabel").GetType().Name != "Label") return;
 			if (beginList.Parent.FindControl("minPeriodPriceHidden") == null || beginList.Parent.FindControl("minPeriodPriceHidden").GetType().Name != "HiddenField") return;
 			if (beginList.Parent.FindControl("lotQuantityEdit") == null || beginList.Parent.FindControl("lotQuantityEdit").GetType().Name != "TextBox") return;
-			var quatity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
-			if (string.IsNullOrEmpty(quatity.Text)) quatity.Text = "1";
+			var quantity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
+			if (string.IsNullOrEmpty(quantity.Text)) quantity.Text = "1";
 
 			var minPriceHidden = (beginList.Parent.FindControl("minPeriodPriceHidden") as HiddenField);
 			var lotPriceLabel = (beginList.Parent.FindControl("lotPriceLabel") as Label);
-			var hiddenPrice = (beginList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
+			var catalogItemHidden = (beginList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
 			uint lotId;
-			if (!uint.TryParse(hiddenPrice.Value, out lotId)) return;
+			if (!uint.TryParse(catalogItemHidden.Value, out lotId)) return;
 			if (ViewState[string.Format("lotEndPeriods_{0}", lotId)] == null || ViewState[string.Format("lotEndPeriods_{0}", lotId)].GetType().Name != "LT_ONE_PERIOD[]") return;
 			var arrPeriods = ViewState[string.Format("lotEndPeriods_{0}", lotId)] as LT_ONE_PERIOD[];
 			// Same count as in the begin-list handler, so both handlers show the same price for
 			// the same selection.
-			long operiod = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+			long periodCount = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
 			float priceMonth;
 			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
-			uint iquatity;
-			if (!uint.TryParse(quatity.Text, out iquatity)) iquatity = 1;
-			lotPriceLabel.Text = (operiod * iquatity * priceMonth).ToString();
+			uint iquantity;
+			if (!uint.TryParse(quantity.Text, out iquantity)) iquantity = 1;
+			lotPriceLabel.Text = (periodCount * iquantity * priceMonth).ToString();
 		}
 
 		/// <summary>
@@ -303,20 +300,20 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				if (sender == null || sender.GetType().Name != "ImageButton") return;
 				var beginList = (((ImageButton)sender).Parent.FindControl("beginPeriodList") as DropDownList);
 				var endList = (beginList.Parent.FindControl("endPeriodList") as DropDownList);
-				var quatity = (endList.Parent.FindControl("offerQuantityEdit") as TextBox);
-				if (string.IsNullOrEmpty(quatity.Text)) quatity.Text = "1";
-				var hiddenPrice = (endList.Parent.FindControl("offerCatalogItemHidden") as HiddenField);
-				if (string.IsNullOrEmpty(hiddenPrice.Value)) return;
-				if (ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)] == null || ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)].GetType().Name != "LT_ONE_PERIOD[]") return;
-				var arrPeriods = ViewState[string.Format("offerEndPeriods_{0}", hiddenPrice.Value)] as LT_ONE_PERIOD[];
+				var quantity = (endList.Parent.FindControl("offerQuantityEdit") as TextBox);
+				if (string.IsNullOrEmpty(quantity.Text)) quantity.Text = "1";
+				var catalogItemHidden = (endList.Parent.FindControl("offerCatalogItemHidden") as HiddenField);
+				if (string.IsNullOrEmpty(catalogItemHidden.Value)) return;
+				if (ViewState[string.Format("offerEndPeriods_{0}", catalogItemHidden.Value)] == null || ViewState[string.Format("offerEndPeriods_{0}", catalogItemHidden.Value)].GetType().Name != "LT_ONE_PERIOD[]") return;
+				var arrPeriods = ViewState[string.Format("offerEndPeriods_{0}", catalogItemHidden.Value)] as LT_ONE_PERIOD[];
 				uint ibeginPeriodValue = Convert.ToUInt32(beginList.SelectedValue);
 				// The offer ends at the end period shown in its label: the end-list entry at the
 				// begin list's selected index.
 				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.Items[beginList.SelectedIndex].Value).FirstOrDefault()) + 1 - beginList.SelectedIndex);
 				// Unlike the price handlers, a non-numeric quantity here throws and is reported,
 				// with no fallback to 1.
-				iquantity = Convert.ToUInt32(quatity.Text);
-				ulong iItemId = Convert.ToUInt64(hiddenPrice.Value);
+				iquantity = Convert.ToUInt32(quantity.Text);
+				ulong iItemId = Convert.ToUInt64(catalogItemHidden.Value);
 				AddToCart(iItemId, iquantity, ibeginPeriodValue, icountPeriodValue);
 			}
 			catch(Exception exp)
@@ -333,18 +330,18 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				if (sender == null || sender.GetType().Name != "ImageButton") return;
 				var beginList = (((ImageButton)sender).Parent.FindControl("lotBeginPeriodList") as DropDownList);
 				var endList = (beginList.Parent.FindControl("lotEndPeriodList") as DropDownList);
-				var quatity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
-				if (string.IsNullOrEmpty(quatity.Text)) quatity.Text = "1";
-				var hiddenPrice = (endList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
-				if (string.IsNullOrEmpty(hiddenPrice.Value)) return;
-				if (ViewState[string.Format("lotEndPeriods_{0}", hiddenPrice.Value)] == null || ViewState[string.Format("lotEndPeriods_{0}", hiddenPrice.Value)].GetType().Name != "LT_ONE_PERIOD[]") return;
-				var arrPeriods = ViewState[string.Format("lotEndPeriods_{0}", hiddenPrice.Value)] as LT_ONE_PERIOD[];
+				var quantity = (endList.Parent.FindControl("lotQuantityEdit") as TextBox);
+				if (string.IsNullOrEmpty(quantity.Text)) quantity.Text = "1";
+				var catalogItemHidden = (endList.Parent.FindControl("lotCatalogItemHidden") as HiddenField);
+				if (string.IsNullOrEmpty(catalogItemHidden.Value)) return;
+				if (ViewState[string.Format("lotEndPeriods_{0}", catalogItemHidden.Value)] == null || ViewState[string.Format("lotEndPeriods_{0}", catalogItemHidden.Value)].GetType().Name != "LT_ONE_PERIOD[]") return;
+				var arrPeriods = ViewState[string.Format("lotEndPeriods_{0}", catalogItemHidden.Value)] as LT_ONE_PERIOD[];
 				uint ibeginPeriodValue = Convert.ToUInt32(beginList.SelectedValue);
 				// Count of periods sent to the cart uses the same rule as the displayed price: end
 				// position plus one minus begin index.
 				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1 - beginList.SelectedIndex);
-				iquantity = Convert.ToUInt32(quatity.Text);
-				ulong iItemId = Convert.ToUInt64(hiddenPrice.Value);
+				iquantity = Convert.ToUInt32(quantity.Text);
+				ulong iItemId = Convert.ToUInt64(catalogItemHidden.Value);
 				AddToCart(iItemId, iquantity, ibeginPeriodValue, icountPeriodValue);
 			}
 			catch (Exception exp)

@@ -10,7 +10,6 @@ using Bravavel.CACIntegration.Commons.MailService;
 using Bravavel.CACIntegration.Commons.Order;
 using Bravavel.CACIntegration.Commons.Profile;
 using Bravavel.CACIntegration.Commons.Properties;
-using Enumerable = System.Linq.Enumerable;
 
 namespace Bravavel.CACIntegration.Commons.Web.Controls
 {
@@ -70,10 +69,9 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
         // The credit card method is removed by its display name, compared ignoring case. Renaming
         // it in the payment list would make it appear again.
         paymentSystemList =
-          Enumerable.ToArray(Enumerable.Where(paymentSystemList,
-                                              x =>
-                                              !string.Equals(x.Name, "Кредитная карта",
-                                                             StringComparison.InvariantCultureIgnoreCase)));
+          paymentSystemList.Where(x =>
+                                  !string.Equals(x.Name, "Кредитная карта",
+                                                 StringComparison.InvariantCultureIgnoreCase)).ToArray();
         paymentTypeRadio.DataTextField = "Name";
         paymentTypeRadio.DataValueField = "Id";
         paymentTypeRadio.DataSource = paymentSystemList;
@@ -109,45 +107,45 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
         return;
       }
 
-      string order_id = "";
+      string orderId = "";
       // Convert.ToUInt32 throws if a selected value is not a non-negative integer.
       result = personOrder.Add(Convert.ToUInt32(deliveryTypeRadio.SelectedValue),
-                               Convert.ToUInt32(paymentTypeRadio.SelectedValue), out order_id);
+                               Convert.ToUInt32(paymentTypeRadio.SelectedValue), out orderId);
 
       if (result.Key == 0)
       {
-        PersonOrder.Data od;
-        ru.lorrino.order.OrderPropValue[] opv;
+        PersonOrder.Data orderDetail;
+        ru.lorrino.order.OrderPropValue[] orderProps;
         // Only a non-null detail record triggers the email. If the detail lookup fails, the order
         // still exists and the redirect below still happens.
-        personOrder.GetOrderDetail(Convert.ToUInt64(order_id), 0, out od, out opv);
-        if (od != null)
+        personOrder.GetOrderDetail(Convert.ToUInt64(orderId), 0, out orderDetail, out orderProps);
+        if (orderDetail != null)
         {
           // Values passed through XmlText are escaped, but the site name, site mail and yes/no
           // text are inserted raw. They must not contain markup characters, or the document sent
           // to the mail template will not parse.
           string body =
             "<data>" +
-            "<site-name>" + Bravavel.CACIntegration.Commons.Properties.Settings.Default.SiteName + "</site-name>" +
+            "<site-name>" + Settings.Default.SiteName + "</site-name>" +
             "<site-link>" + XmlText("http://" + Request.Url.Host) + "</site-link>" +
             "<site-mail>" + Settings.Default.SiteMail + "</site-mail>" +
             "<full-name>" + XmlText(string.Format("{0} {1} {2}", Page.UserInfo.NAME, Page.UserInfo.LAST_NAME, Page.UserInfo.SECOND_NAME)) + "</full-name>" +
-            "<order-id>" + XmlText(order_id) + "</order-id>" +
-            "<create-date>" + XmlText(od.OrderInsertDate) + "</create-date>" +
-            "<order-status>" + XmlText(od.OrderStatusName) + "</order-status>" +
-            "<pay-status>" + (od.IsPaid ? "да" : "нет") + "</pay-status>" +
-            "<pay-date>" + XmlText(od.PaidDate) + "</pay-date>" +
-            "<pay-type>" + XmlText(od.Payment.Name) + "</pay-type>" +
-            "<delivery-type>" + XmlText(od.Delivery.Name) + "</delivery-type>" +
-            "<price>" + XmlText(od.Price) + "</price>" +
-            "<discount>" + XmlText(od.Discount) + "</discount>" +
-            "<taxes>" + XmlText(od.Taxes) + "</taxes>" +
-            "<order-summary-link>" + XmlText(string.Format("http://{0}{1}?order_id={2}", Request.Url.Host, ResolveUrl(Settings.Default.OrderSummaryUrl), order_id)) + "</order-summary-link>" +
-            "<order-payment-form-link>" + XmlText(string.Format("http://{0}{1}?order_id={2}", Request.Url.Host, ResolveUrl(Settings.Default.PaymentFormUrl), order_id)) + "</order-payment-form-link>" +
+            "<order-id>" + XmlText(orderId) + "</order-id>" +
+            "<create-date>" + XmlText(orderDetail.OrderInsertDate) + "</create-date>" +
+            "<order-status>" + XmlText(orderDetail.OrderStatusName) + "</order-status>" +
+            "<pay-status>" + (orderDetail.IsPaid ? "да" : "нет") + "</pay-status>" +
+            "<pay-date>" + XmlText(orderDetail.PaidDate) + "</pay-date>" +
+            "<pay-type>" + XmlText(orderDetail.Payment.Name) + "</pay-type>" +
+            "<delivery-type>" + XmlText(orderDetail.Delivery.Name) + "</delivery-type>" +
+            "<price>" + XmlText(orderDetail.Price) + "</price>" +
+            "<discount>" + XmlText(orderDetail.Discount) + "</discount>" +
+            "<taxes>" + XmlText(orderDetail.Taxes) + "</taxes>" +
+            "<order-summary-link>" + XmlText(string.Format("http://{0}{1}?order_id={2}", Request.Url.Host, ResolveUrl(Settings.Default.OrderSummaryUrl), orderId)) + "</order-summary-link>" +
+            "<order-payment-form-link>" + XmlText(string.Format("http://{0}{1}?order_id={2}", Request.Url.Host, ResolveUrl(Settings.Default.PaymentFormUrl), orderId)) + "</order-payment-form-link>" +
             "<order-list-link>" + XmlText(string.Format("http://{0}{1}", Request.Url.Host, ResolveUrl(Settings.Default.OrderListUrl))) + "</order-list-link>" +
             "<compound>";
 
-          foreach (var lot in od.Compound.Items)
+          foreach (var lot in orderDetail.Compound.Items)
           {
             // Attributes are quoted with single quotes, and SecurityElement.Escape also escapes
             // apostrophes, so a name containing one stays inside its attribute.
@@ -161,7 +159,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
           var email = new Email
                         {
                           Body = body,
-                          Subject = string.Format("Вы оформили заказ {0} на сайте {1}", order_id, Settings.Default.SiteName),
+                          Subject = string.Format("Вы оформили заказ {0} на сайте {1}", orderId, Settings.Default.SiteName),
                           From = Settings.Default.SiteMail,
                           Recipients = new[] { Page.UserInfo.EMAIL },
                           TransformTemplate = File.ReadAllText(Server.MapPath(Settings.Default.OrderConfirmMailTemplate))
@@ -179,7 +177,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 
         // Response.Redirect ends the request with a ThreadAbortException, so nothing after it
         // runs. Any work that must follow order creation has to stay above this call.
-        Response.Redirect(Settings.Default.OrderSummaryUrl + "?order_id=" + order_id);
+        Response.Redirect(Settings.Default.OrderSummaryUrl + "?order_id=" + orderId);
       }
       else
       {

@@ -25,9 +25,9 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
         {
             base.OnInit(e);
             PersonOrder.Data[] orders;
-            uint totalCnt, totalPriceItems;
+            uint page, orderCount;
             var personOrder = new PersonOrder();
-            var result = personOrder.GetOrderList(null, out orders, out totalCnt, out totalPriceItems);
+            var result = personOrder.GetOrderList(null, out orders, out page, out orderCount);
 
             if (result.Key == 1)
             {
@@ -75,7 +75,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
             if ((sender as LinkButton).Parent == null) return;
             var item = (sender as LinkButton).Parent as RepeaterItem;
             if (item == null || item.GetType().Name != "RepeaterItem") return;
-            PersonOrder.Data modifOrder;
+            PersonOrder.Data order;
             OrderPropValue[] orderPropValues;
             var personOrder = new PersonOrder();
             ulong currentOrderId = 0;
@@ -96,7 +96,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                 }
 
             }
-            var result = personOrder.GetOrderDetail(currentOrderId, 1, out modifOrder, out orderPropValues);
+            var result = personOrder.GetOrderDetail(currentOrderId, 1, out order, out orderPropValues);
             if (result.Key != 0)
             {
                 errorLabel.Text = result.Value;

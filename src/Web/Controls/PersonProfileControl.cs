@@ -31,9 +31,9 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
             base.OnInit(e);
             if (!this.Page.IsAuthenticated)//Пользователь не авторизирован - выходим...
                 return;
-            var cmr = new Customer();
+            var customer = new Customer();
             Customer.CustomerType[] customerTypes;
-            var customerTypesResult = cmr.GetCustomerTypes(out customerTypes);
+            var customerTypesResult = customer.GetCustomerTypes(out customerTypes);
             if (customerTypesResult.Key == 0u)
             {
                 this.customerTypeList.DataSource = customerTypes;
@@ -49,7 +49,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                 {
                     Session["ctsprofile"] = customerTypeList.SelectedValue;
                 }
-                this.GenASPxFromXml(cmr);
+                this.GenASPxFromXml(customer);
             }
             else
                 errorLabel.Text = customerTypesResult.Value;
@@ -94,8 +94,8 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                 var form = Page.ParseControl(sw.ToString().Replace("xmlns:asp=\"remove\"", ""));
                 this.customerTypeFields.Controls.Clear();
                 this.customerTypeFields.Controls.Add(form);
-                var tmpButton = this.customerTypeFields.Controls[0].FindControl("btnSubmit") as LinkButton;
-                tmpButton.Click += this.btnSubmit_Click;
+                var submitButton = this.customerTypeFields.Controls[0].FindControl("btnSubmit") as LinkButton;
+                submitButton.Click += this.btnSubmit_Click;
             }
             catch (Exception ex)
             {
@@ -109,8 +109,8 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 
             XElement orderProps = null;
 
-            var cmr = new Customer();
-            var orderPropsResult = cmr.GetOrderProfileProps(Convert.ToUInt32(this.customerTypeList.SelectedValue), out orderProps);
+            var customer = new Customer();
+            var orderPropsResult = customer.GetOrderProfileProps(Convert.ToUInt32(this.customerTypeList.SelectedValue), out orderProps);
             if (orderPropsResult.Key != 0u)
             {
                 errorLabel.Text = orderPropsResult.Value;
@@ -138,7 +138,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
                 }
             }
 
-            orderPropsResult = cmr.SetOrderProfileProps(Convert.ToUInt32(this.customerTypeList.SelectedValue),
+            orderPropsResult = customer.SetOrderProfileProps(Convert.ToUInt32(this.customerTypeList.SelectedValue),
                                                         profileProps, true);
             if (orderPropsResult.Key != 0u)
             {
