@@ -100,9 +100,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 					if (beginList.Parent.FindControl("minPeriodPriceHidden") == null || beginList.Parent.FindControl("minPeriodPriceHidden").GetType().Name != "HiddenField") break;
 					var minPriceHidden = beginList.Parent.FindControl("minPeriodPriceHidden") as HiddenField;
 					var lotPriceLabel = beginList.Parent.FindControl("lotPriceLabel") as Label;
-					// Same count as in the period handlers: the position of the chosen end period in
-					// the stored list, plus one, minus the begin index.
-					long periodCount = (uint)(lotEntry.PERIODS.END_PERIODS.ToList().IndexOf(lotEntry.PERIODS.END_PERIODS.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+					long periodCount = PeriodCount(lotEntry.PERIODS.END_PERIODS, endList.SelectedValue, beginList.SelectedIndex);
 					float priceMonth;
 					if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) continue;
 					lotPriceLabel.Text = (periodCount * priceMonth).ToString();
@@ -250,7 +248,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			// Period count is the position of the chosen end period in the full stored list, plus
 			// one, minus the begin index. With begin index 2 and end at stored position 4, that is
 			// 5 - 2 = 3 periods.
-			long periodCount = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+			long periodCount = PeriodCount(arrPeriods, endList.SelectedValue, beginList.SelectedIndex);
 			float priceMonth;
 			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
 			uint iquantity;
@@ -281,7 +279,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 			var arrPeriods = ViewState[string.Format("lotEndPeriods_{0}", lotId)] as LT_ONE_PERIOD[];
 			// Same count as in the begin-list handler, so both handlers show the same price for
 			// the same selection.
-			long periodCount = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1) - beginList.SelectedIndex;
+			long periodCount = PeriodCount(arrPeriods, endList.SelectedValue, beginList.SelectedIndex);
 			float priceMonth;
 			if (!Single.TryParse(minPriceHidden.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out priceMonth)) return;
 			uint iquantity;
@@ -309,7 +307,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				uint ibeginPeriodValue = Convert.ToUInt32(beginList.SelectedValue);
 				// The offer ends at the end period shown in its label: the end-list entry at the
 				// begin list's selected index.
-				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.Items[beginList.SelectedIndex].Value).FirstOrDefault()) + 1 - beginList.SelectedIndex);
+				uint iquantity, icountPeriodValue = (uint)PeriodCount(arrPeriods, endList.Items[beginList.SelectedIndex].Value, beginList.SelectedIndex);
 				// Unlike the price handlers, a non-numeric quantity here throws and is reported,
 				// with no fallback to 1.
 				iquantity = Convert.ToUInt32(quantity.Text);
@@ -339,7 +337,7 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				uint ibeginPeriodValue = Convert.ToUInt32(beginList.SelectedValue);
 				// Count of periods sent to the cart uses the same rule as the displayed price: end
 				// position plus one minus begin index.
-				uint iquantity, icountPeriodValue = (uint)(arrPeriods.ToList().IndexOf(arrPeriods.Where(x => x.KEY == endList.SelectedValue).FirstOrDefault()) + 1 - beginList.SelectedIndex);
+				uint iquantity, icountPeriodValue = (uint)PeriodCount(arrPeriods, endList.SelectedValue, beginList.SelectedIndex);
 				iquantity = Convert.ToUInt32(quantity.Text);
 				ulong iItemId = Convert.ToUInt64(catalogItemHidden.Value);
 				AddToCart(iItemId, iquantity, ibeginPeriodValue, icountPeriodValue);
@@ -349,6 +347,15 @@ namespace Bravavel.CACIntegration.Commons.Web.Controls
 				errorLabel.Text = exp.Message;
 				return;
 			}
+		}
+
+		/// <summary>
+		/// The number of periods from the begin index to the end period with the given key: its
+		/// position in the stored end periods, plus one, minus the begin index.
+		/// </summary>
+		private static long PeriodCount(LT_ONE_PERIOD[] endPeriods, string endKey, int beginIndex)
+		{
+			return (uint)(endPeriods.ToList().IndexOf(endPeriods.Where(x => x.KEY == endKey).FirstOrDefault()) + 1) - beginIndex;
 		}
 
 		/// <summary>
